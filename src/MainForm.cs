@@ -157,7 +157,7 @@ namespace MetaTxt
             textBox1.Clear();
             // Mellék adatok:
 
-            textBox1.AppendText("Az adatkészlet elnevezése: " + datfile.Substring(datfile.LastIndexOf(@"\") + 1) + "\r\n");
+            textBox1.AppendText("Az adatkészlet elnevezése: " + Path.GetFileName(datfile) + "\r\n");
             textBox1.AppendText("Az adatkészlet aktualitása: " + d.Dátum + "\r\n");
 
             textBox1.AppendText("Az eredeti adatkészlet forrása: \"" + Település_comboBox.SelectedItem + "\" település ingatlan-nyilvántartási térképi adatbázisa\r\n");
@@ -168,15 +168,15 @@ namespace MetaTxt
 
                 if (f.Equals(1))
                 {
-                    x += t.TelepülésbőlFekvésbőlVetület(Település_comboBox.SelectedValue.ToString(), "") + " (belterület) ";
+                    x += t.TelepülésbőlFekvésbőlVetület(Település_comboBox.SelectedValue.ToString(), "belterület") + " (belterület) ";
                 }
                 if (f.Equals(2))
                 {
-                    x += t.TelepülésbőlFekvésbőlVetület(Település_comboBox.SelectedValue.ToString(), "") + " (külterület) ";
+                    x += t.TelepülésbőlFekvésbőlVetület(Település_comboBox.SelectedValue.ToString(), "külterület") + " (külterület) ";
                 }
                 if (f.Equals(3))
                 {
-                    x += t.TelepülésbőlFekvésbőlVetület(Település_comboBox.SelectedValue.ToString(), "") + " (zártkert) ";
+                    x += t.TelepülésbőlFekvésbőlVetület(Település_comboBox.SelectedValue.ToString(), "zártkert") + " (zártkert) ";
                 }
             }
             textBox1.AppendText("Az eredeti adatforrás vetületi rendszere: " + x + "\r\n");
@@ -186,15 +186,15 @@ namespace MetaTxt
 
                 if (f.Equals(1))
                 {
-                    y += t.TelepülésbőlFekvésbőlMéretarány(Település_comboBox.SelectedValue.ToString(), "") + " (belterület) ";
+                    y += t.TelepülésbőlFekvésbőlMéretarány(Település_comboBox.SelectedValue.ToString(), "belterület") + " (belterület) ";
                 }
                 if (f.Equals(2))
                 {
-                    y += t.TelepülésbőlFekvésbőlMéretarány(Település_comboBox.SelectedValue.ToString(), "") + " (külterület) ";
+                    y += t.TelepülésbőlFekvésbőlMéretarány(Település_comboBox.SelectedValue.ToString(), "külterület") + " (külterület) ";
                 }
                 if (f.Equals(3))
                 {
-                    y += t.TelepülésbőlFekvésbőlMéretarány(Település_comboBox.SelectedValue.ToString(), "") + " (zártkert) ";
+                    y += t.TelepülésbőlFekvésbőlMéretarány(Település_comboBox.SelectedValue.ToString(), "zártkert") + " (zártkert) ";
                 }
             }
             textBox1.AppendText("Az eredeti adatforrás méretaránya: " + y + "\r\n");
@@ -235,6 +235,7 @@ namespace MetaTxt
         
         void RichTextBox1Resize(object sender, EventArgs e)
         {
+        	if (richTextBox1.Text.Length == 0) return;
         	System.Drawing.Size textSize = TextRenderer.MeasureText(richTextBox1.Text, richTextBox1.Font);
             this.Width=textSize.Width+50;
             this.Height=textSize.Height+245;
@@ -247,8 +248,8 @@ namespace MetaTxt
                     for (int i = 0; i < richTextBox1.Lines.Length; i++)
                     {
                         string[] adatsor = richTextBox1.Lines[i].Split(':');
-                        int hossz = (int)richTextBox1.Find(adatsor[0]);
-                        if(hossz>0)
+                        int hossz = adatsor[0].Length == 0 ? -1 : (int)richTextBox1.Find(adatsor[0]);
+                        if(hossz>=0)
                         {	
                             richTextBox1.Select((int)hossz, adatsor[0].Length);
                             richTextBox1.SelectionFont = new System.Drawing.Font(richTextBox1.Font, System.Drawing.FontStyle.Bold);
@@ -319,7 +320,7 @@ namespace MetaTxt
                         rtb.Rtf = rtb.Rtf.Replace("[szamlaszam]", Szám_textBox.Text);
                         rtb.Rtf = rtb.Rtf.Replace("[adatszolgaltatas_eve]", DateTime.Now.Year.ToString());
 
-                        rtb.Rtf = rtb.Rtf.Replace("[adatallomany_neve]", datfile.Substring(datfile.LastIndexOf(@"\") + 1));
+                        rtb.Rtf = rtb.Rtf.Replace("[adatallomany_neve]", Path.GetFileName(datfile));
                         rtb.Rtf = rtb.Rtf.Replace("[adatallomany_merete]", d.Fájlméret.ToString());
 
                         string hrszek = "";
