@@ -43,14 +43,14 @@ namespace MetaTxt
                     int szszorszám = 0;
                     while ((sor = sr.ReadLine()) != null)
                     {
-                        // Only the first line is skipped as the header; every later line, even an
-                        // empty one, is parsed as a row.
+                        // The first line is the header; later lines with fewer than three fields,
+                        // such as an empty one, are skipped.
                         szszorszám++;
                         if (szszorszám != 1) //ha nem a fejlécet nézzük meg
                         {
-                            // Fields beyond the third are ignored; a line with fewer than three
-                            // fields throws IndexOutOfRangeException.
+                            // Fields beyond the third are ignored.
                             string[] darabol = sor.Split(';');
+                            if (darabol.Length < 3) continue;
                             Szolgáltató uj = new Szolgáltató();
                             uj.Név = darabol[0];
                             uj.Cím = darabol[1];

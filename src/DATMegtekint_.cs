@@ -111,8 +111,8 @@ namespace MetaTxt
 				// Skips segments that come out no longer than 1 px after truncation to int.
 				if (Math.Sqrt((double)((num6 - num4) * (num6 - num4) + (num7 - num5) * (num7 - num5))) > 1.0)
 				{
-					System.Drawing.Pen pen2 = new System.Drawing.Pen(System.Drawing.Color.LightGreen);
-					graphics.DrawLine(pen2, num4, num5, num6, num7);
+					using (System.Drawing.Pen pen2 = new System.Drawing.Pen(System.Drawing.Color.LightGreen))
+						graphics.DrawLine(pen2, num4, num5, num6, num7);
 				}
 			}
 			// Except compares the anonymous rows by all four coordinates, so a segment already
@@ -137,8 +137,8 @@ namespace MetaTxt
 				int num15 = (int)((v3.p2x - d.MinX) * num3);
 				if (Math.Sqrt((double)((num14 - num12) * (num14 - num12) + (num15 - num13) * (num15 - num13))) > 1.0)
 				{
-					System.Drawing.Pen pen3 = new System.Drawing.Pen(System.Drawing.Color.Red);
-					graphics.DrawLine(pen3, num12, num13, num14, num15);
+					using (System.Drawing.Pen pen3 = new System.Drawing.Pen(System.Drawing.Color.Red))
+						graphics.DrawLine(pen3, num12, num13, num14, num15);
 				}
 			}
 			foreach (var v4 in ir.Except(minakjo.Union(hatarmenti.Union(almenti))))
@@ -149,8 +149,8 @@ namespace MetaTxt
 				int num19 = (int)((v4.p2x - d.MinX) * num3);
 				if (Math.Sqrt((num18 - num16) * (num18 - num16) + (num19 - num17) * (num19 - num17)) > 1.0)
 				{
-					var pen4 = new System.Drawing.Pen(System.Drawing.Color.LightGray);
-					graphics.DrawLine(pen4, num16, num17, num18, num19);
+					using (var pen4 = new System.Drawing.Pen(System.Drawing.Color.LightGray))
+						graphics.DrawLine(pen4, num16, num17, num18, num19);
 				}
 			}
 			this.toolStripStatusLabel3.Text = base.ClientSize.Width.ToString() + " " + base.ClientSize.Height.ToString();
@@ -160,8 +160,8 @@ namespace MetaTxt
 
 		private void DATMegtekintő_MouseMove(object sender, MouseEventArgs e)
 		{
-			this.DM_X_toolStripStatusLabel.Text = Control.MousePosition.X.ToString();
-			this.DM_Y_toolStripStatusLabel.Text = Control.MousePosition.Y.ToString();
+			this.DM_X_toolStripStatusLabel.Text = e.X.ToString();
+			this.DM_Y_toolStripStatusLabel.Text = e.Y.ToString();
 		}
 
 		private void DATMegtekintő_Resize(object sender, EventArgs e)

@@ -96,8 +96,7 @@ namespace MetaTxt
 			
 			try
 			{
-			    MethodInvoker mi = new MethodInvoker(DATbeolvas); 
-			    this.BeginInvoke(mi);
+			    DATbeolvas();
 			}
 			catch (ThreadInterruptedException e)
 			{
@@ -109,25 +108,28 @@ namespace MetaTxt
 			}
 				
 			isProcessRuning = false;
+			th = null;
 		}
 		
 		        public void DATbeolvas()
         {
             openFileDialog1.InitialDirectory = alapkönyvtár;
 
-	        if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+	        // A párbeszédablak és a vezérlők a felület szálán futnak, a beolvasás ezen a szálon.
+	        if ((DialogResult)this.Invoke(new Func<DialogResult>(openFileDialog1.ShowDialog)) == System.Windows.Forms.DialogResult.OK)
 	        {
 	        	datfile = openFileDialog1.FileName;
 	            try
 	            {	               
-	                 d = new DAT(datfile);
-	                 toolStripStatusLabel1.Text = ("A \"" + datfile + "\" fájl beolvasása megtörtént!");
+	                 DAT beolvasott = new DAT(datfile);
+	                 this.Invoke(new MethodInvoker(() => toolStripStatusLabel1.Text = ("A \"" + datfile + "\" fájl beolvasása megtörtént!")));
 	                
 	                 // A tulajdonság kezelő funkció:
-		             d.BetöltésFigyelőEsemény+=new DAT.BetöltésFigyelőDelegált(BetöltésFigyelő);
+		             beolvasott.BetöltésFigyelőEsemény+=(s, százalék) => this.Invoke(new DAT.BetöltésFigyelőDelegált(BetöltésFigyelő), s, százalék);
 		              
-		                    d.Beolvas();
-	                 toolStripStatusLabel1.Text = ("A \"" + datfile + "\" fájl feldolgozása megtörtént!");
+		                    beolvasott.Beolvas();
+	                 d = beolvasott;
+	                 this.Invoke(new MethodInvoker(() => toolStripStatusLabel1.Text = ("A \"" + datfile + "\" fájl feldolgozása megtörtént!")));
 			
 	            }
 	            catch (Exception exc)
@@ -136,16 +138,19 @@ namespace MetaTxt
 	                return;
 	            }
                 
+                this.Invoke(new MethodInvoker(delegate
+                {
                 Település_comboBox.SelectedItem = d.Településnév;
                 TextBoxFeltolt();
                 Település_comboBox.Enabled = true;
                 MetaTxtMentés_button.Enabled = true;
+                }));
 
 
 	        }
 	        else
 	        {
-	        	toolStripStatusLabel1.Text = ("Nem választottál ki \"DAT\" fájlt...!");
+	        	this.Invoke(new MethodInvoker(() => toolStripStatusLabel1.Text = ("Nem választottál ki \"DAT\" fájlt...!")));
 	        }
         }
         
@@ -349,6 +354,8 @@ namespace MetaTxt
                             rtb.SaveFile(szöveg, RichTextBoxStreamType.RichText);
                             toolStripStatusLabel1.Text = "A(z) \"" + szöveg + "\" fájl mentése kész!";
                         }
+                        saveFileDialog2.Dispose();
+                        rtb.Dispose();
                     }
                 }
                 catch (Exception exc)
@@ -372,8 +379,9 @@ namespace MetaTxt
             {
                 if (d.Településnév!=null && d.Településnév!="")
                 {
-                	textBox1.Text = System.Text.RegularExpressions.Regex.Replace(textBox1.Text, d.Településnév, Település_comboBox.SelectedValue.ToString());
-                	richTextBox1.Text = System.Text.RegularExpressions.Regex.Replace(textBox1.Text, d.Településnév, Település_comboBox.SelectedValue.ToString());
+                	// A forrás sorában idézőjelek közt álló, éppen kiírt településnevet cseréljük.
+                	textBox1.Text = System.Text.RegularExpressions.Regex.Replace(textBox1.Text, "\"[^\"\r\n]*\" település", "\"" + Település_comboBox.SelectedValue.ToString() + "\" település");
+                	richTextBox1.Text = System.Text.RegularExpressions.Regex.Replace(textBox1.Text, "\"[^\"\r\n]*\" település", "\"" + Település_comboBox.SelectedValue.ToString() + "\" település");
                 }
                 else
                 {
@@ -439,6 +447,11 @@ namespace MetaTxt
         /// </summary>
         void dATMegtekintéstoolStripMenuItem1Click(object sender, EventArgs e)
         {
+            if (d == null)
+            {
+                MessageBox.Show("Válassz ki egy DAT fájlt!", "Hiba történt...!");
+                return;
+            }
             DATMegtekintő m = new DATMegtekintő(d);
             try
             {

@@ -41,6 +41,7 @@ namespace MetaTxt
                     while ((sor = sr.ReadLine()) != null)
                     {
                         string[] darabol = sor.Split(';');
+                        if (darabol.Length < 4) continue; // pl. üres sor
                         Térkép uj = new Térkép();
                         uj.Település = darabol[0];
                         uj.Fekvés = darabol[1];
