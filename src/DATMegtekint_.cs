@@ -30,22 +30,22 @@ namespace MetaTxt
 			// Shown as "MinY, MinX; MaxY, MaxX", with Y first to match the drawing's horizontal
 			// axis.
 			this.toolStripStatusLabel2.Text = d.MinY.ToString() + ", " + d.MinX.ToString() + "; " + d.MaxY.ToString() + ", " + d.MaxX.ToString();
-			base.BackColor = System.Drawing.Color.White;
+			this.BackColor = System.Drawing.Color.White;
 		}
 
 		private void DATMegtekintő_Paint(object sender, PaintEventArgs e)
 		{
 			var pen = new System.Drawing.Pen(System.Drawing.Color.Green);
-			System.Drawing.Graphics graphics = base.CreateGraphics();
+			System.Drawing.Graphics graphics = this.CreateGraphics();
 			// Pixels per unit: the survey Y axis maps to screen x and X maps to screen y, with a
 			// 10 px margin. Example: width 492 and a Y range of 241 give (492-10)/241 = 2 px per
 			// unit.
-			float num2 = (base.ClientSize.Width - 10) / (this.d.MaxY - this.d.MinY);
-			float num3 = (base.ClientSize.Height - this.toolStripStatusLabel1.Height - 10) / (this.d.MaxX - this.d.MinX);
+			float léptékY = (this.ClientSize.Width - 10) / (this.d.MaxY - this.d.MinY);
+			float léptékX = (this.ClientSize.Height - this.toolStripStatusLabel1.Height - 10) / (this.d.MaxX - this.d.MinX);
 			// Inner joins drop any object whose surface, boundary or end points are not found.
 			// Queries are deferred, so the joins run again each time a query is enumerated,
 			// including inside Except and Union.
-			var minakjo =
+			var bcVonalak =
 				from obj in this.d.t_obj_attrbc
 				join f in this.d.t_felulet on obj.felulet_id equals f.felulet_id
 				join h in this.d.t_hatar on f.hatar_id equals h.hatar_id
@@ -60,7 +60,7 @@ namespace MetaTxt
 					p2x = p2.pont_x
 				};
 
-			var hatarmenti =
+			var bdVonalak =
 				from obj in this.d.t_obj_attrbd
 				join f in this.d.t_felulet on obj.felulet_id equals f.felulet_id
 				join h in this.d.t_hatar on f.hatar_id equals h.hatar_id
@@ -74,7 +74,7 @@ namespace MetaTxt
 					p2y = p2.pont_y,
 					p2x = p2.pont_x
 				};
-			var almenti =
+			var beVonalak =
 				from obj in this.d.t_obj_attrbe
 				join f in this.d.t_felulet on obj.felulet_id equals f.felulet_id
 				join h in this.d.t_hatar on f.hatar_id equals h.hatar_id
@@ -88,7 +88,7 @@ namespace MetaTxt
 					p2y = p2.pont_y,
 					p2x = p2.pont_x
 				};
-			var ir =
+			var bfVonalak =
 				from obj in this.d.t_obj_attrbf
 				join f in this.d.t_felulet on obj.felulet_id equals f.felulet_id
 				join h in this.d.t_hatar on f.hatar_id equals h.hatar_id
@@ -102,58 +102,58 @@ namespace MetaTxt
 					p2y = p2.pont_y,
 					p2x = p2.pont_x
 				};
-			foreach (var v in minakjo)
+			foreach (var v in bcVonalak)
 			{
-				int num4 = (int)((v.p1y - d.MinY) * num2);
-				int num5 = (int)((v.p1x - d.MinX) * num3);
-				int num6 = (int)((v.p2y - d.MinY) * num2);
-				int num7 = (int)((v.p2x - d.MinX) * num3);
+				int x1 = (int)((v.p1y - d.MinY) * léptékY);
+				int y1 = (int)((v.p1x - d.MinX) * léptékX);
+				int x2 = (int)((v.p2y - d.MinY) * léptékY);
+				int y2 = (int)((v.p2x - d.MinX) * léptékX);
 				// Skips segments that come out no longer than 1 px after truncation to int.
-				if (Math.Sqrt((double)((num6 - num4) * (num6 - num4) + (num7 - num5) * (num7 - num5))) > 1.0)
+				if (Math.Sqrt((x2 - x1) * (x2 - x1) + (y2 - y1) * (y2 - y1)) > 1.0)
 				{
 					using (System.Drawing.Pen pen2 = new System.Drawing.Pen(System.Drawing.Color.LightGreen))
-						graphics.DrawLine(pen2, num4, num5, num6, num7);
+						graphics.DrawLine(pen2, x1, y1, x2, y2);
 				}
 			}
 			// Except compares the anonymous rows by all four coordinates, so a segment already
 			// drawn in an earlier category keeps that colour. A segment stored with its ends
 			// swapped counts as a different one. Except also drops repeats within a category.
-			foreach (var v2 in hatarmenti.Except(minakjo))
+			foreach (var v in bdVonalak.Except(bcVonalak))
 			{
-				int num8 = (int)((v2.p1y - d.MinY) * num2);
-				int num9 = (int)((v2.p1x - d.MinX) * num3);
-				int num10 = (int)((v2.p2y - d.MinY) * num2);
-				int num11 = (int)((v2.p2x - d.MinX) * num3);
-				if (Math.Sqrt((double)((num10 - num8) * (num10 - num8) + (num11 - num9) * (num11 - num9))) > 1.0)
+				int x1 = (int)((v.p1y - d.MinY) * léptékY);
+				int y1 = (int)((v.p1x - d.MinX) * léptékX);
+				int x2 = (int)((v.p2y - d.MinY) * léptékY);
+				int y2 = (int)((v.p2x - d.MinX) * léptékX);
+				if (Math.Sqrt((x2 - x1) * (x2 - x1) + (y2 - y1) * (y2 - y1)) > 1.0)
 				{
-					graphics.DrawLine(pen, num8, num9, num10, num11);
+					graphics.DrawLine(pen, x1, y1, x2, y2);
 				}
 			}
-			foreach (var v3 in almenti.Except(minakjo.Union(hatarmenti)))
+			foreach (var v in beVonalak.Except(bcVonalak.Union(bdVonalak)))
 			{
-				int num12 = (int)((v3.p1y - d.MinY) * num2);
-				int num13 = (int)((v3.p1x - d.MinX) * num3);
-				int num14 = (int)((v3.p2y - d.MinY) * num2);
-				int num15 = (int)((v3.p2x - d.MinX) * num3);
-				if (Math.Sqrt((double)((num14 - num12) * (num14 - num12) + (num15 - num13) * (num15 - num13))) > 1.0)
+				int x1 = (int)((v.p1y - d.MinY) * léptékY);
+				int y1 = (int)((v.p1x - d.MinX) * léptékX);
+				int x2 = (int)((v.p2y - d.MinY) * léptékY);
+				int y2 = (int)((v.p2x - d.MinX) * léptékX);
+				if (Math.Sqrt((x2 - x1) * (x2 - x1) + (y2 - y1) * (y2 - y1)) > 1.0)
 				{
 					using (System.Drawing.Pen pen3 = new System.Drawing.Pen(System.Drawing.Color.Red))
-						graphics.DrawLine(pen3, num12, num13, num14, num15);
+						graphics.DrawLine(pen3, x1, y1, x2, y2);
 				}
 			}
-			foreach (var v4 in ir.Except(minakjo.Union(hatarmenti.Union(almenti))))
+			foreach (var v in bfVonalak.Except(bcVonalak.Union(bdVonalak.Union(beVonalak))))
 			{
-				int num16 = (int)((v4.p1y - d.MinY) * num2);
-				int num17 = (int)((v4.p1x - d.MinX) * num3);
-				int num18 = (int)((v4.p2y - d.MinY) * num2);
-				int num19 = (int)((v4.p2x - d.MinX) * num3);
-				if (Math.Sqrt((num18 - num16) * (num18 - num16) + (num19 - num17) * (num19 - num17)) > 1.0)
+				int x1 = (int)((v.p1y - d.MinY) * léptékY);
+				int y1 = (int)((v.p1x - d.MinX) * léptékX);
+				int x2 = (int)((v.p2y - d.MinY) * léptékY);
+				int y2 = (int)((v.p2x - d.MinX) * léptékX);
+				if (Math.Sqrt((x2 - x1) * (x2 - x1) + (y2 - y1) * (y2 - y1)) > 1.0)
 				{
 					using (var pen4 = new System.Drawing.Pen(System.Drawing.Color.LightGray))
-						graphics.DrawLine(pen4, num16, num17, num18, num19);
+						graphics.DrawLine(pen4, x1, y1, x2, y2);
 				}
 			}
-			this.toolStripStatusLabel3.Text = base.ClientSize.Width.ToString() + " " + base.ClientSize.Height.ToString();
+			this.toolStripStatusLabel3.Text = this.ClientSize.Width.ToString() + " " + this.ClientSize.Height.ToString();
 			pen.Dispose();
 			graphics.Dispose();
 		}
@@ -167,7 +167,7 @@ namespace MetaTxt
 		private void DATMegtekintő_Resize(object sender, EventArgs e)
 		{
 			// The scale depends on ClientSize, so the whole drawing is repainted at once.
-			base.Refresh();
+			this.Refresh();
 		}
 
 		protected override void Dispose(bool disposing)
@@ -188,7 +188,7 @@ namespace MetaTxt
 			this.toolStripStatusLabel2 = new System.Windows.Forms.ToolStripStatusLabel();
 			this.toolStripStatusLabel3 = new System.Windows.Forms.ToolStripStatusLabel();
 			this.statusStrip1.SuspendLayout();
-			base.SuspendLayout();
+			this.SuspendLayout();
 			this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[]
 			{
 				this.DM_X_toolStripStatusLabel,
@@ -218,19 +218,19 @@ namespace MetaTxt
 			this.toolStripStatusLabel3.Name = "toolStripStatusLabel3";
 			this.toolStripStatusLabel3.Size = new System.Drawing.Size(16, 17);
 			this.toolStripStatusLabel3.Text = "...";
-			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			base.ClientSize = new System.Drawing.Size(492, 373);
-			base.Controls.Add(this.statusStrip1);
-			base.Name = "DATMegtekintő";
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.ClientSize = new System.Drawing.Size(492, 373);
+			this.Controls.Add(this.statusStrip1);
+			this.Name = "DATMegtekintő";
 			this.Text = "DATMegtekintő";
 			this.Paint += new System.Windows.Forms.PaintEventHandler(DATMegtekintő_Paint);
-			base.MouseMove += new System.Windows.Forms.MouseEventHandler(DATMegtekintő_MouseMove);
-			base.Resize += new System.EventHandler(DATMegtekintő_Resize);
+			this.MouseMove += new System.Windows.Forms.MouseEventHandler(DATMegtekintő_MouseMove);
+			this.Resize += new System.EventHandler(DATMegtekintő_Resize);
 			this.statusStrip1.ResumeLayout(false);
 			this.statusStrip1.PerformLayout();
-			base.ResumeLayout(false);
-			base.PerformLayout();
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 	}
 }
