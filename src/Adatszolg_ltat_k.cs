@@ -40,13 +40,13 @@ namespace MetaTxt
                 using (StreamReader sr = new StreamReader(filenev, Encoding.GetEncoding("iso-8859-2"), false))
                 {
                     string sor;
-                    int szszorszám = 0;
+                    int sorszám = 0;
                     while ((sor = sr.ReadLine()) != null)
                     {
                         // The first line is the header; later lines with fewer than three fields,
                         // such as an empty one, are skipped.
-                        szszorszám++;
-                        if (szszorszám != 1) //ha nem a fejlécet nézzük meg
+                        sorszám++;
+                        if (sorszám != 1) //ha nem a fejlécet nézzük meg
                         {
                             // Fields beyond the third are ignored.
                             string[] darabol = sor.Split(';');

@@ -167,42 +167,42 @@ namespace MetaTxt
 
             textBox1.AppendText("Az eredeti adatkészlet forrása: \"" + Település_comboBox.SelectedItem + "\" település ingatlan-nyilvántartási térképi adatbázisa\r\n");
 
-            string x = "";
+            string vetületek = "";
             foreach (int f in d.DATFekvésKódok())
             {
 
                 if (f.Equals(1))
                 {
-                    x += t.TelepülésbőlFekvésbőlVetület(Település_comboBox.SelectedValue.ToString(), "belterület") + " (belterület) ";
+                    vetületek += t.TelepülésbőlFekvésbőlVetület(Település_comboBox.SelectedValue.ToString(), "belterület") + " (belterület) ";
                 }
                 if (f.Equals(2))
                 {
-                    x += t.TelepülésbőlFekvésbőlVetület(Település_comboBox.SelectedValue.ToString(), "külterület") + " (külterület) ";
+                    vetületek += t.TelepülésbőlFekvésbőlVetület(Település_comboBox.SelectedValue.ToString(), "külterület") + " (külterület) ";
                 }
                 if (f.Equals(3))
                 {
-                    x += t.TelepülésbőlFekvésbőlVetület(Település_comboBox.SelectedValue.ToString(), "zártkert") + " (zártkert) ";
+                    vetületek += t.TelepülésbőlFekvésbőlVetület(Település_comboBox.SelectedValue.ToString(), "zártkert") + " (zártkert) ";
                 }
             }
-            textBox1.AppendText("Az eredeti adatforrás vetületi rendszere: " + x + "\r\n");
-            string y = "";
+            textBox1.AppendText("Az eredeti adatforrás vetületi rendszere: " + vetületek + "\r\n");
+            string méretarányok = "";
             foreach (int f in d.DATFekvésKódok())
             {
 
                 if (f.Equals(1))
                 {
-                    y += t.TelepülésbőlFekvésbőlMéretarány(Település_comboBox.SelectedValue.ToString(), "belterület") + " (belterület) ";
+                    méretarányok += t.TelepülésbőlFekvésbőlMéretarány(Település_comboBox.SelectedValue.ToString(), "belterület") + " (belterület) ";
                 }
                 if (f.Equals(2))
                 {
-                    y += t.TelepülésbőlFekvésbőlMéretarány(Település_comboBox.SelectedValue.ToString(), "külterület") + " (külterület) ";
+                    méretarányok += t.TelepülésbőlFekvésbőlMéretarány(Település_comboBox.SelectedValue.ToString(), "külterület") + " (külterület) ";
                 }
                 if (f.Equals(3))
                 {
-                    y += t.TelepülésbőlFekvésbőlMéretarány(Település_comboBox.SelectedValue.ToString(), "zártkert") + " (zártkert) ";
+                    méretarányok += t.TelepülésbőlFekvésbőlMéretarány(Település_comboBox.SelectedValue.ToString(), "zártkert") + " (zártkert) ";
                 }
             }
-            textBox1.AppendText("Az eredeti adatforrás méretaránya: " + y + "\r\n");
+            textBox1.AppendText("Az eredeti adatforrás méretaránya: " + méretarányok + "\r\n");
 
             textBox1.AppendText("Adattípus (vektoros, raszteres): vektoros\r\n");
             textBox1.AppendText("Szolgáltatási formátum: DAT adatcsere\r\n");
@@ -253,10 +253,10 @@ namespace MetaTxt
                     for (int i = 0; i < richTextBox1.Lines.Length; i++)
                     {
                         string[] adatsor = richTextBox1.Lines[i].Split(':');
-                        int hossz = adatsor[0].Length == 0 ? -1 : (int)richTextBox1.Find(adatsor[0]);
-                        if(hossz>=0)
+                        int kezdet = adatsor[0].Length == 0 ? -1 : richTextBox1.Find(adatsor[0]);
+                        if(kezdet>=0)
                         {	
-                            richTextBox1.Select((int)hossz, adatsor[0].Length);
+                            richTextBox1.Select(kezdet, adatsor[0].Length);
                             richTextBox1.SelectionFont = new System.Drawing.Font(richTextBox1.Font, System.Drawing.FontStyle.Bold);
                         }
                     }
